@@ -1,0 +1,6 @@
+namespace AlneDex.PTExternalIntegration.Entities.Enumerations
+{
+    public enum CustomSearchMode
+    {
+    }
+}

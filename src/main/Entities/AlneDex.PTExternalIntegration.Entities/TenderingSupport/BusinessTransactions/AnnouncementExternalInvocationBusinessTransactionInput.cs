@@ -1,0 +1,7 @@
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+    public class AnnouncementExternalInvocationBusinessTransactionInput
+    {
+        public System.String AnnouncementXMLParams { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+    public class AnnouncementExternalInvocationBusinessTransactionOuput
+    {
+        public System.String Result { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+    public class BASEConnectivityTestBusinessTransactionOuput
+    {
+        public System.Boolean HasConnectivity { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+    public class InitElectronicBillingIntegrationModelBusinessTransactionOuput
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.PTExternalIntegration.Entities.TenderingSupport.BusinessTransactions
+{
+    public class NotificacaoPublicacaoBusinessTransactionInput
+    {
+        public System.String IdActo { get; set; }
+    }
+}

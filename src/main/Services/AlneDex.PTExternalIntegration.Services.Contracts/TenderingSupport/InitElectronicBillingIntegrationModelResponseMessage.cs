@@ -1,0 +1,7 @@
+namespace AlneDex.PTExternalIntegration.Services.Contracts.TenderingSupport
+{
+    [System.Runtime.Serialization.DataContract]
+    public class InitElectronicBillingIntegrationModelResponseMessage
+    {
+    }
+}
