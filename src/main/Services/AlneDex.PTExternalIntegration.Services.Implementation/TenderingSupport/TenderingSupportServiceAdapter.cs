@@ -349,18 +349,15 @@ namespace AlneDex.PTExternalIntegration.Services.Implementation.TenderingSupport
             @btInput.AuctionId = @dc.AuctionId as System.String;
             @btInput.LanguageCode = @dc.LanguageCode as System.String;
             @btInput.MarketCode = @dc.MarketCode as System.String;
-            System.Nullable<System.Boolean> isFromEAuctionManagement = @dc.IsFromEAuctionManagement;
-            if (isFromEAuctionManagement.HasValue == true)
+            if (@dc.IsFromEAuctionManagement.HasValue == true)
             {
                 @btInput.IsFromEAuctionManagement = @dc.IsFromEAuctionManagement;
             }
-            System.Nullable<System.Boolean> isFromEAuctionInvitationManagement = @dc.IsFromEAuctionInvitationManagement;
-            if (isFromEAuctionInvitationManagement.HasValue == true)
+            if (@dc.IsFromEAuctionInvitationManagement.HasValue == true)
             {
                 @btInput.IsFromEAuctionInvitationManagement = @dc.IsFromEAuctionInvitationManagement;
             }
-            System.Nullable<System.Boolean> isFromBuyerDossierWorkspace = @dc.IsFromBuyerDossierWorkspace;
-            if (isFromBuyerDossierWorkspace.HasValue == true)
+            if (@dc.IsFromBuyerDossierWorkspace.HasValue == true)
             {
                 @btInput.IsFromBuyerDossierWorkspace = @dc.IsFromBuyerDossierWorkspace;
             }
@@ -605,23 +602,19 @@ namespace AlneDex.PTExternalIntegration.Services.Implementation.TenderingSupport
             {
                 @dc.MarketCode = @btOutput.MarketCode as System.String;
             }
-            System.Nullable<System.Boolean> isFromEAuctionManagement = @btOutput.IsFromEAuctionManagement;
-            if (isFromEAuctionManagement.HasValue == true)
+            if (@btOutput.IsFromEAuctionManagement.HasValue == true)
             {
                 @dc.IsFromEAuctionManagement = @btOutput.IsFromEAuctionManagement;
             }
-            System.Nullable<System.Boolean> isFromEAuctionInvitationManagement = @btOutput.IsFromEAuctionInvitationManagement;
-            if (isFromEAuctionInvitationManagement.HasValue == true)
+            if (@btOutput.IsFromEAuctionInvitationManagement.HasValue == true)
             {
                 @dc.IsFromEAuctionInvitationManagement = @btOutput.IsFromEAuctionInvitationManagement;
             }
-            System.Nullable<System.Boolean> isFromBuyerDossierWorkspace = @btOutput.IsFromBuyerDossierWorkspace;
-            if (isFromBuyerDossierWorkspace.HasValue == true)
+            if (@btOutput.IsFromBuyerDossierWorkspace.HasValue == true)
             {
                 @dc.IsFromBuyerDossierWorkspace = @btOutput.IsFromBuyerDossierWorkspace;
             }
-            System.Nullable<System.Boolean> isFromOpportunityDossierWorkspace = @btOutput.IsFromOpportunityDossierWorkspace;
-            if (isFromOpportunityDossierWorkspace.HasValue == true)
+            if (@btOutput.IsFromOpportunityDossierWorkspace.HasValue == true)
             {
                 @dc.IsFromOpportunityDossierWorkspace = @btOutput.IsFromOpportunityDossierWorkspace;
             }
@@ -758,28 +751,23 @@ namespace AlneDex.PTExternalIntegration.Services.Implementation.TenderingSupport
             {
                 @dc.SearchCriteria = @btOutput.SearchCriteria;
             }
-            System.Nullable<System.Boolean> displayAdvancedParams = @btOutput.DisplayAdvancedParams;
-            if (displayAdvancedParams.HasValue == true)
+            if (@btOutput.DisplayAdvancedParams.HasValue == true)
             {
                 @dc.DisplayAdvancedParams = @btOutput.DisplayAdvancedParams;
             }
-            System.Nullable<System.Boolean> searchExecuted = @btOutput.SearchExecuted;
-            if (searchExecuted.HasValue == true)
+            if (@btOutput.SearchExecuted.HasValue == true)
             {
                 @dc.SearchExecuted = @btOutput.SearchExecuted;
             }
-            System.Nullable<System.Int32> pageNumber = @btOutput.PageNumber;
-            if (pageNumber.HasValue == true)
+            if (@btOutput.PageNumber.HasValue == true)
             {
                 @dc.PageNumber = @btOutput.PageNumber;
             }
-            System.Nullable<System.Int32> startIndex = @btOutput.StartIndex;
-            if (startIndex.HasValue == true)
+            if (@btOutput.StartIndex.HasValue == true)
             {
                 @dc.StartIndex = @btOutput.StartIndex;
             }
-            System.Nullable<System.Int32> endIndex = @btOutput.EndIndex;
-            if (endIndex.HasValue == true)
+            if (@btOutput.EndIndex.HasValue == true)
             {
                 @dc.EndIndex = @btOutput.EndIndex;
             }
